@@ -1,5 +1,7 @@
 using System;
 
+using mouseGlobal;
+
 namespace Acme
 {
     public abstract class rodent:IMouseModel

@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
 
+using mouseGlobal;
+
 namespace Acme
 {
     public partial class MouseView : UserControl, IMouseView

@@ -1,0 +1,7 @@
+namespace mouseGlobal
+{
+    public interface IMouseControl
+    {
+        void FeedRodent(int pAmount);
+    }
+}
