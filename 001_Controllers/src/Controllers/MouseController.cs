@@ -9,6 +9,15 @@ namespace Acme
         private IMouseModel Model;
         private IMouseView View;
 
+        public MouseController(IMouseModel pModel, IMouseView pView)
+        {
+            Model = pModel;
+            View = pView;
+            View.RequestToFeedRodent += View_RequestToFeedRodent;
+            Model.ModelUpdated += View.UpdateView;
+            Model.UpdateListeners();
+        }
+
         private void View_RequestToFeedRodent(object sender, EventArgs e)
         {
             FeedRodent(View.GetAmountToFeedRodent());
