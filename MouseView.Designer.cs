@@ -15,7 +15,7 @@ namespace Acme
         private System.Windows.Forms.Label nameLabel1;
         private System.Windows.Forms.Label totalFoodEatenLabel1;
         private System.Windows.Forms.Button FeedButton;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label feedAmountLabel;
         private System.Windows.Forms.Label statusLabel1;
 
         /// <summary> 
@@ -44,7 +44,7 @@ namespace Acme
             this.nameLabel1 = new System.Windows.Forms.Label();
             this.totalFoodEatenLabel1 = new System.Windows.Forms.Label();
             this.FeedButton = new System.Windows.Forms.Button();
-            this.label1 = new System.Windows.Forms.Label();
+            this.feedAmountLabel = new System.Windows.Forms.Label();
             this.statusLabel1 = new System.Windows.Forms.Label();
             System.Windows.Forms.Label hairColorLabel;
             System.Windows.Forms.Label maxFeedLabel;
@@ -141,16 +141,16 @@ namespace Acme
             this.FeedButton.UseVisualStyleBackColor = true;
             this.FeedButton.Click += new System.EventHandler(this.FeedButton_Click);
             // 
-            // label1
+            // feedAmountLabel
             // 
-            this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+            this.feedAmountLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(81, 175);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(88, 13);
-            this.label1.TabIndex = 10;
-            this.label1.Text = "Feed Amount = 1";
+            this.feedAmountLabel.AutoSize = true;
+            this.feedAmountLabel.Location = new System.Drawing.Point(81, 175);
+            this.feedAmountLabel.Name = "feedAmountLabel";
+            this.feedAmountLabel.Size = new System.Drawing.Size(88, 13);
+            this.feedAmountLabel.TabIndex = 10;
+            this.feedAmountLabel.Text = "Feed Amount = 1";
             // 
             // statusLabel1
             // 
@@ -167,7 +167,7 @@ namespace Acme
             this.AutoScroll = true;
             this.Controls.Add(statusLabel);
             this.Controls.Add(this.statusLabel1);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.feedAmountLabel);
             this.Controls.Add(this.FeedButton);
             this.Controls.Add(hairColorLabel);
             this.Controls.Add(this.hairColorLabel1);
