@@ -21,11 +21,11 @@ namespace Acme
         
         private void FeedButton_Click(object sender, EventArgs e)
         {
-            var temp = RequestToFeedRodent;
+            var handler = RequestToFeedRodent;
 
-            if (temp != null)
+            if (handler != null)
             {
-                temp(this, e);
+                handler(this, e);
             }
         }
 
